@@ -27,13 +27,14 @@ namespace EnhancedLearning
             System.Random _randomizer = new System.Random();
 
             // The upper bound is a string of nines as long as the chosen digit count, so 2 digits
-            // gives "99" and 99. Random.Next excludes its upper bound, so operands run from 0 to
-            // 98.
-            int _left = _randomizer.Next(0, Convert.ToInt32("".PadRight(Convert.ToInt32(this.m_Digits.SelectedItem.ToString()), Convert.ToChar("9"))));
-            int _right = _randomizer.Next(0, Convert.ToInt32("".PadRight(Convert.ToInt32(this.m_Digits.SelectedItem.ToString()), Convert.ToChar("9"))));
+            // gives "99" and 99. Random.Next excludes its upper bound, so + 1 makes operands run
+            // from 0 to 99.
+            int _left = _randomizer.Next(0, Convert.ToInt32("".PadRight(Convert.ToInt32(this.m_Digits.SelectedItem.ToString()), Convert.ToChar("9"))) + 1);
+            int _right = _randomizer.Next(0, Convert.ToInt32("".PadRight(Convert.ToInt32(this.m_Digits.SelectedItem.ToString()), Convert.ToChar("9"))) + 1);
 
             this.m_First.Text = _left.ToString();
             this.m_Second.Text = _right.ToString();
+            this.m_Result.Text = string.Empty;
         }
 
         private void m_Submit_Click(object sender, EventArgs e)
@@ -54,10 +55,8 @@ namespace EnhancedLearning
             else
                 this.m_Log.Text = this.m_Log.Text + this.m_First.Text + " + " + this.m_Second.Text + " = " + this.m_Result.Text + "* " + Environment.NewLine;
 
-            this.m_Result.Text = string.Empty;
-
             // This must come after the log entry, which reads the current operands from the
-            // labels.
+            // labels and the answer from the box.
             this.GetRandomProblems();
 
             this.m_Result.Focus();
@@ -66,7 +65,16 @@ namespace EnhancedLearning
         private void m_GoToMinus_Click(object sender, EventArgs e)
         {
             Subtraction _subtraction = new Subtraction();
+            _subtraction.FormClosed += delegate { this.Show(); };
             _subtraction.Show(this);
+            this.Hide();
+        }
+
+        private void m_GoToTimes_Click(object sender, EventArgs e)
+        {
+            Multiplication _multiplication = new Multiplication();
+            _multiplication.FormClosed += delegate { this.Show(); };
+            _multiplication.Show(this);
             this.Hide();
         }
 

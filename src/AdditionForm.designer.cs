@@ -28,6 +28,8 @@ namespace EnhancedLearning
         private System.Windows.Forms.StatusStrip statusStrip1;
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripComboBox m_Digits;
+        private System.Windows.Forms.ToolStripMenuItem m_GoToMinus;
+        private System.Windows.Forms.ToolStripMenuItem m_GoToTimes;
 
         #region Windows Form Designer generated code
         private void InitializeComponent()
@@ -42,6 +44,8 @@ namespace EnhancedLearning
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.m_Digits = new System.Windows.Forms.ToolStripComboBox();
+            this.m_GoToMinus = new System.Windows.Forms.ToolStripMenuItem();
+            this.m_GoToTimes = new System.Windows.Forms.ToolStripMenuItem();
             ((System.ComponentModel.ISupportInitialize)(this.m_Result)).BeginInit();
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
@@ -126,7 +130,9 @@ namespace EnhancedLearning
             // menuStrip1
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.m_Digits});
+            this.m_Digits,
+            this.m_GoToMinus,
+            this.m_GoToTimes});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(292, 25);
@@ -143,6 +149,20 @@ namespace EnhancedLearning
             this.m_Digits.Size = new System.Drawing.Size(75, 21);
             this.m_Digits.Text = "1";
             this.m_Digits.SelectedIndexChanged += new System.EventHandler(this.m_Digits_SelectedIndexChanged);
+            // 
+            // m_GoToMinus
+            // 
+            this.m_GoToMinus.Name = "m_GoToMinus";
+            this.m_GoToMinus.Size = new System.Drawing.Size(81, 21);
+            this.m_GoToMinus.Text = "Subtraction";
+            this.m_GoToMinus.Click += new System.EventHandler(this.m_GoToMinus_Click);
+            // 
+            // m_GoToTimes
+            // 
+            this.m_GoToTimes.Name = "m_GoToTimes";
+            this.m_GoToTimes.Size = new System.Drawing.Size(95, 21);
+            this.m_GoToTimes.Text = "Multiplication";
+            this.m_GoToTimes.Click += new System.EventHandler(this.m_GoToTimes_Click);
             // 
             // Plus
             // 

@@ -125,7 +125,7 @@ namespace EnhancedLearning
         }
 
         /// <summary>
-        /// Picks a pair not already in the arrays, stores it at m_CurrentNumber and advances the
+        /// Picks a pair not yet given this round, stores it at m_CurrentNumber and advances the
         /// counter. The loop ends only when such a pair is found.
         /// </summary>
         private void GetRandomProblems()
@@ -151,7 +151,7 @@ namespace EnhancedLearning
 
                 // avoid duplication
                 randomExist = false;
-                for (int i = 0; i < m_FirstNumber.Length; i++)
+                for (int i = 0; i < m_CurrentNumber; i++)
                 {
                     // Order matters: 3 x 4 and 4 x 3 count as different pairs.
                     if (m_FirstNumber[i] == firstNumber && m_SecondNumber[i] == secondNumber)
@@ -179,6 +179,8 @@ namespace EnhancedLearning
             // Blanks the box so -1 is not shown.
             m_Result.Text = string.Empty;
             m_Result.Focus();
+            // Where the box still shows -1, typing replaces it.
+            m_Result.Select(0, m_Result.Text.Length);
         }
 
         private void m_Start_Click(object sender, EventArgs e)

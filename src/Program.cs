@@ -14,7 +14,7 @@ namespace EnhancedLearning
             // Visual styles and text rendering must be set before any window is created.
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new Main());
+            Application.Run(new Addition());
         }
     }
 }

@@ -471,8 +471,7 @@ namespace EnhancedLearning
             int second = 0;
             bool isSame = true;
             // Draws are repeated until the pair differs from every pair stored so far, so no
-            // problem repeats within a session. Unused slots still hold 0, so the pair 0 - 0 is
-            // also rejected.
+            // problem repeats within a session.
             while (isSame)
             {
                 if (this.m_RandomUpToSelected.Checked)
@@ -489,7 +488,7 @@ namespace EnhancedLearning
                 // negative. The upper bound is the "From" value, inclusive.
                 first = randNum.Next(second, Convert.ToInt32(this.m_MaxSubtractFrom.SelectedItem) + 1);
                 isSame = false;
-                for (int i = 0; i < this.m_FirstNumber.Length; i++)
+                for (int i = 0; i < this.m_CurrentNumber; i++)
                 {
                     if (this.m_FirstNumber[i] == first && this.m_SecondNumber[i] == second)
                         isSame = true;
@@ -509,6 +508,8 @@ namespace EnhancedLearning
             this.m_Result.Value = -1;
             this.m_Result.Text = string.Empty;
             this.m_Result.Focus();
+            // Where the box still shows -1, typing replaces it.
+            this.m_Result.Select(0, this.m_Result.Text.Length);
         }
 
         private void m_Start_Click(object sender, System.EventArgs e)
