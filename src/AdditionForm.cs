@@ -45,7 +45,7 @@ namespace EnhancedLearning
 
             int _left = Convert.ToInt32(this.m_First.Text);
             int _right = Convert.ToInt32(this.m_Second.Text);
-            int _answer = Convert.ToInt32(this.m_Result.Value);
+            decimal _answer = this.m_Result.Value;
             int _solution = _left + _right;
 
             // The log line is built from the labels before GetRandomProblems replaces them; wrong

@@ -12,7 +12,8 @@ namespace EnhancedLearning
     /// </summary>
     public class Multiplication : Form
     {
-        int[] m_FirstNumber = new int[20], m_SecondNumber = new int[20], m_AnswerNumber = new int[20];
+        int[] m_FirstNumber = new int[20], m_SecondNumber = new int[20];
+        decimal[] m_AnswerNumber = new decimal[20];
         /// <summary>
         /// Count of problems shown so far. It is also the 1-based number of the problem on screen,
         /// so its answer belongs at index m_CurrentNumber - 1.
@@ -71,7 +72,7 @@ namespace EnhancedLearning
                 return;
             }
 
-            m_AnswerNumber[m_CurrentNumber-1] = Convert.ToInt32(m_Result.Value);
+            m_AnswerNumber[m_CurrentNumber-1] = m_Result.Value;
 
             // check if finished
             if (m_CurrentNumber == Convert.ToInt32(m_ProblemsCount.Text))
@@ -189,7 +190,7 @@ namespace EnhancedLearning
             // scoring see only this round.
             m_FirstNumber = new int[Convert.ToInt32(m_ProblemsCount.Text)];
             m_SecondNumber = new int[Convert.ToInt32(m_ProblemsCount.Text)];
-            m_AnswerNumber = new int[Convert.ToInt32(m_ProblemsCount.Text)];
+            m_AnswerNumber = new decimal[Convert.ToInt32(m_ProblemsCount.Text)];
             m_CurrentNumber = 0;
             m_Log.Text = string.Empty;
 
@@ -270,7 +271,8 @@ namespace EnhancedLearning
             int total = 0;
             if (m_RandomUpToSelected.Checked)
             {
-                total = Convert.ToInt32(m_MultiplyThisNumber.SelectedItem) * Convert.ToInt32(m_MaxMultiplyFrom.SelectedItem);
+                // Random mode draws multiplier 0 too, so multiplier 0 still gives From problems.
+                total = Math.Max(Convert.ToInt32(m_MultiplyThisNumber.SelectedItem), 1) * Convert.ToInt32(m_MaxMultiplyFrom.SelectedItem);
             }
             else
             {
@@ -498,6 +500,7 @@ namespace EnhancedLearning
             // 
             // m_MultiplyThisNumber
             // 
+            this.m_MultiplyThisNumber.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.m_MultiplyThisNumber.Items.AddRange(new object[] {
             "0",
             "1",

@@ -47,7 +47,7 @@ namespace EnhancedLearning
         /// </summary>
         private int[] m_FirstNumber = new int[20];
         private int[] m_SecondNumber = new int[20];
-        private int[] m_AnswerNumber = new int[20];
+        private decimal[] m_AnswerNumber = new decimal[20];
 
         protected override void Dispose(bool disposing)
         {
@@ -263,6 +263,7 @@ namespace EnhancedLearning
             // 
             // m_SubtractThisNumber
             // 
+            this.m_SubtractThisNumber.DropDownStyle = ComboBoxStyle.DropDownList;
             this.m_SubtractThisNumber.Items.AddRange(new object[] {
             "0",
             "1",
@@ -414,7 +415,7 @@ namespace EnhancedLearning
 
             // GetRandomProblems has already advanced m_CurrentNumber, so the problem on screen is
             // stored at index m_CurrentNumber - 1.
-            m_AnswerNumber[m_CurrentNumber-1] = Convert.ToInt32(m_Result.Value);
+            m_AnswerNumber[m_CurrentNumber-1] = m_Result.Value;
             // The session ends when the last problem is answered. The count is read from the combo
             // box, which is disabled during a session, so it still matches the array length.
             if (m_CurrentNumber == Convert.ToInt32(this.m_ProblemsCount.Text))
@@ -518,7 +519,7 @@ namespace EnhancedLearning
             // index.
             this.m_FirstNumber = new int[Convert.ToInt32(this.m_ProblemsCount.Text)];
             this.m_SecondNumber = new int[Convert.ToInt32(this.m_ProblemsCount.Text)];
-            this.m_AnswerNumber = new int[Convert.ToInt32(this.m_ProblemsCount.Text)];
+            this.m_AnswerNumber = new decimal[Convert.ToInt32(this.m_ProblemsCount.Text)];
             this.m_CurrentNumber = 0;
 
             this.m_Log.Text = string.Empty;
@@ -586,9 +587,9 @@ namespace EnhancedLearning
         }
 
         /// <summary>
-        /// Rebuilds the problem count choices from the current settings. In random mode with
-        /// Subtract 7, the choices are 10 through 80 in steps of 10. In fixed mode with From 20 and
-        /// Subtract 7, count is 14, so the choices are 10 and 14.
+        /// Rebuilds the problem count choices from the current settings. In random mode with From
+        /// 20 and Subtract 7, the choices are 10 through 80 in steps of 10. In fixed mode with From
+        /// 20 and Subtract 7, count is 14, so the choices are 10 and 14.
         /// </summary>
         private void GetNumberOfProblemsChoice()
         {
@@ -596,6 +597,9 @@ namespace EnhancedLearning
             if (this.m_RandomUpToSelected.Checked)
             {
                 int count = Convert.ToInt32(m_SubtractThisNumber.SelectedItem) + 1;
+                // Subtrahend s leaves From - s + 1 first numbers, so the choices stop at the number
+                // of distinct problems: From 10 with Subtract 9 has 65, so the list ends at 60.
+                count = Math.Min(count, (count * (Convert.ToInt32(m_MaxSubtractFrom.SelectedItem) + 1) - count * (count - 1) / 2) / 10);
                 for (int i = 0; i < count; i++)
                 {
                     this.m_ProblemsCount.Items.Add((i + 1) * 10);

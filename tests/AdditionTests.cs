@@ -33,9 +33,9 @@ namespace EnhancedLearning.Tests
             return Convert.ToInt32(this.Find(name).Text);
         }
 
-        private void Answer(int answer)
+        private void Answer(string answer)
         {
-            this.Find("m_Result").Text = answer.ToString();
+            this.Find("m_Result").Text = answer;
             ((Button)this.Find("m_Submit")).PerformClick();
         }
 
@@ -46,14 +46,14 @@ namespace EnhancedLearning.Tests
             ((ToolStripComboBox)this.MenuItem("m_Digits")).SelectedItem = "3";
 
             int left = this.Operand("m_First"), right = this.Operand("m_Second");
-            this.Answer(left + right);
+            this.Answer((left + right).ToString());
             int left2 = this.Operand("m_First"), right2 = this.Operand("m_Second");
             Assert.True(left != left2 || right != right2);
             Assert.Equal(string.Empty, this.Find("m_Result").Text);
 
-            this.Answer(left2 + right2 + 1);
+            this.Answer("99999999999");
             Assert.Equal(left + " + " + right + " = " + (left + right) + Environment.NewLine +
-                         left2 + " + " + right2 + " = " + (left2 + right2 + 1) + "* " + Environment.NewLine,
+                         left2 + " + " + right2 + " = 99999999999* " + Environment.NewLine,
                          this.Find("m_Log").Text);
         }
 
@@ -72,7 +72,7 @@ namespace EnhancedLearning.Tests
                     Assert.InRange(this.Operand(name), 0, top);
                     highest = Math.Max(highest, this.Operand(name));
                 }
-                this.Answer(0);
+                this.Answer("0");
             }
             if (top == 9)
                 Assert.Equal(9, highest);

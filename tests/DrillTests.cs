@@ -47,9 +47,9 @@ namespace EnhancedLearning.Tests
             {
                 Assert.Equal("Problem #" + (i + 1) + " (" + (count - i - 1) + " to go)", Find(form, "m_ProblemNumberLabel").Text);
                 Assert.InRange(Solution(form), 0, int.MaxValue);
-                int answer = Solution(form) + (i == wrongAt ? 1 : 0);
+                string answer = i == wrongAt ? "99999999999" : Solution(form).ToString();
                 expected += Problem(form) + " = " + answer + (i == wrongAt ? "* " : string.Empty) + Environment.NewLine;
-                Find(form, "m_Result").Text = answer.ToString();
+                Find(form, "m_Result").Text = answer;
                 ((Button)Find(form, "m_Submit")).PerformClick();
             }
             return expected;
@@ -97,12 +97,18 @@ namespace EnhancedLearning.Tests
         }
 
         [Theory]
-        [InlineData(typeof(Subtraction), "10,20,30,40,50,60,70,80", "10,14")]
-        [InlineData(typeof(Multiplication), "10,20,30,40,50,60,70,80,90,100", "10")]
-        public void ProblemsList_FollowsTheSettings(Type drill, string random, string fixedCounts)
+        [InlineData(typeof(Subtraction), "m_SubtractThisNumber", "10,20,30,40,50,60,70,80", "10,14")]
+        [InlineData(typeof(Multiplication), "m_MultiplyThisNumber", "10,20,30,40,50,60,70,80,90,100", "10")]
+        public void ProblemsList_FollowsTheSettings(Type drill, string operand, string random, string fixedCounts)
         {
             using (Form form = Open(drill))
             {
+                // A number typed outside the list would not match the Problems list.
+                ToolStripComboBox box = (ToolStripComboBox)Item(form, operand);
+                string selected = box.Text;
+                box.Text = "15";
+                Assert.Equal(selected, box.Text);
+
                 ToolStripComboBox problems = (ToolStripComboBox)Item(form, "m_ProblemsCount");
                 Assert.Equal(random, string.Join(",", problems.Items.Cast<object>()));
                 Item(form, "m_RandomUpToSelected").PerformClick();
@@ -110,30 +116,38 @@ namespace EnhancedLearning.Tests
             }
         }
 
-        [Fact]
-        public void Subtraction_FixedModeWithSubtract0_CompletesTheLargestCount()
+        [Theory]
+        [InlineData("20", "0", false, 21)]
+        [InlineData("10", "9", true, 60)]
+        public void Subtraction_CompletesTheLargestCount(string from, string subtract, bool random, int largest)
         {
             using (Form form = Open(typeof(Subtraction)))
             {
-                ((ToolStripComboBox)Item(form, "m_SubtractThisNumber")).SelectedItem = "0";
-                Item(form, "m_RandomUpToSelected").PerformClick();
+                ((ToolStripComboBox)Item(form, "m_MaxSubtractFrom")).SelectedItem = from;
+                ((ToolStripComboBox)Item(form, "m_SubtractThisNumber")).SelectedItem = subtract;
+                if (!random)
+                    Item(form, "m_RandomUpToSelected").PerformClick();
                 ToolStripComboBox problems = (ToolStripComboBox)Item(form, "m_ProblemsCount");
                 problems.SelectedIndex = problems.Items.Count - 1;
-                Assert.Equal("21", problems.Text);
+                Assert.Equal(largest.ToString(), problems.Text);
                 Item(form, "m_Start").PerformClick();
 
-                Play(form, 21, -1);
+                Play(form, largest, -1);
 
                 Assert.StartsWith("Congratulations!!! You got 100%", Find(form, "m_Log").Text);
             }
         }
 
         [Fact]
-        public void Multiplication_FixedModeWithMultiply0_Asks0x0Too()
+        public void Multiplication_Multiply0_RunsInRandomMode_AndAsks0x0InFixedMode()
         {
             using (Form form = Open(typeof(Multiplication)))
             {
                 ((ToolStripComboBox)Item(form, "m_MultiplyThisNumber")).SelectedItem = "0";
+                Assert.Equal("10", Item(form, "m_ProblemsCount").Text);
+                Item(form, "m_Start").PerformClick();
+                Play(form, 10, -1);
+
                 Item(form, "m_RandomUpToSelected").PerformClick();
                 string asked = string.Empty;
                 // A round of 10 leaves out one of the 11 pairs, so six rounds all miss 0 x 0 only
