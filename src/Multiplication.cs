@@ -32,7 +32,7 @@ namespace EnhancedLearning
         private ToolStripLabel m_ProblemsCountLabel;
         private ToolStripComboBox m_ProblemsCount;
         private ToolStripSeparator toolStripSeparator1;
-        private ToolStripLabel m_SubtractThisNumberLabel;
+        private ToolStripLabel m_MultiplyThisNumberLabel;
         private ToolStripComboBox m_MultiplyThisNumber;
         private ToolStripButton m_RandomUpToSelected;
         private ToolStripSeparator toolStripSeparator4;
@@ -40,7 +40,7 @@ namespace EnhancedLearning
         private ToolStripButton m_Start;
         private ToolStripSeparator toolStripSeparator3;
         private ToolStripButton m_Cancel;
-        private ToolStripLabel m_MaxSubtractFromLabel;
+        private ToolStripLabel m_MaxMultiplyFromLabel;
         private ToolStripComboBox m_MaxMultiplyFrom;
         private ToolStripSeparator toolStripSeparator5;
 
@@ -201,9 +201,9 @@ namespace EnhancedLearning
             // check cannot change.
             m_ProblemsCountLabel.Enabled = false;
             m_ProblemsCount.Enabled = false;
-            m_MaxSubtractFromLabel.Enabled = false;
+            m_MaxMultiplyFromLabel.Enabled = false;
             m_MaxMultiplyFrom.Enabled = false;
-            m_SubtractThisNumberLabel.Enabled = false;
+            m_MultiplyThisNumberLabel.Enabled = false;
             m_MultiplyThisNumber.Enabled = false;
             m_RandomUpToSelected.Enabled = false;
             m_Start.Enabled = false;
@@ -226,9 +226,9 @@ namespace EnhancedLearning
         {
             m_ProblemsCountLabel.Enabled = true;
             m_ProblemsCount.Enabled = true;
-            m_MaxSubtractFromLabel.Enabled = true;
+            m_MaxMultiplyFromLabel.Enabled = true;
             m_MaxMultiplyFrom.Enabled = true;
-            m_SubtractThisNumberLabel.Enabled = true;
+            m_MultiplyThisNumberLabel.Enabled = true;
             m_MultiplyThisNumber.Enabled = true;
             m_RandomUpToSelected.Enabled = true;
             m_Start.Enabled = true;
@@ -244,12 +244,12 @@ namespace EnhancedLearning
             m_Submit.Enabled = false;
         }
 
-        private void m_MaxSubtractFrom_SelectedIndexChanged(object sender, EventArgs e)
+        private void m_MaxMultiplyFrom_SelectedIndexChanged(object sender, EventArgs e)
         {
             GetNumberOfProblemsChoice();
         }
 
-        private void m_SubtractThisNumber_SelectedIndexChanged(object sender, EventArgs e)
+        private void m_MultiplyThisNumber_SelectedIndexChanged(object sender, EventArgs e)
         {
             GetNumberOfProblemsChoice();
         }
@@ -318,10 +318,10 @@ namespace EnhancedLearning
             this.m_Log = new System.Windows.Forms.RichTextBox();
             this.m_ProblemNumberLabel = new System.Windows.Forms.Label();
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
-            this.m_MaxSubtractFromLabel = new System.Windows.Forms.ToolStripLabel();
+            this.m_MaxMultiplyFromLabel = new System.Windows.Forms.ToolStripLabel();
             this.m_MaxMultiplyFrom = new System.Windows.Forms.ToolStripComboBox();
             this.toolStripSeparator5 = new System.Windows.Forms.ToolStripSeparator();
-            this.m_SubtractThisNumberLabel = new System.Windows.Forms.ToolStripLabel();
+            this.m_MultiplyThisNumberLabel = new System.Windows.Forms.ToolStripLabel();
             this.m_MultiplyThisNumber = new System.Windows.Forms.ToolStripComboBox();
             this.m_RandomUpToSelected = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
@@ -448,10 +448,10 @@ namespace EnhancedLearning
             // 
             this.toolStrip1.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
             this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.m_MaxSubtractFromLabel,
+            this.m_MaxMultiplyFromLabel,
             this.m_MaxMultiplyFrom,
             this.toolStripSeparator5,
-            this.m_SubtractThisNumberLabel,
+            this.m_MultiplyThisNumberLabel,
             this.m_MultiplyThisNumber,
             this.m_RandomUpToSelected,
             this.toolStripSeparator1,
@@ -468,11 +468,11 @@ namespace EnhancedLearning
             this.toolStrip1.TabIndex = 17;
             this.toolStrip1.Text = "toolStrip1";
             // 
-            // m_MaxSubtractFromLabel
+            // m_MaxMultiplyFromLabel
             // 
-            this.m_MaxSubtractFromLabel.Name = "m_MaxSubtractFromLabel";
-            this.m_MaxSubtractFromLabel.Size = new System.Drawing.Size(35, 22);
-            this.m_MaxSubtractFromLabel.Text = "From:";
+            this.m_MaxMultiplyFromLabel.Name = "m_MaxMultiplyFromLabel";
+            this.m_MaxMultiplyFromLabel.Size = new System.Drawing.Size(35, 22);
+            this.m_MaxMultiplyFromLabel.Text = "From:";
             // 
             // m_MaxMultiplyFrom
             // 
@@ -485,18 +485,18 @@ namespace EnhancedLearning
             this.m_MaxMultiplyFrom.Name = "m_MaxMultiplyFrom";
             this.m_MaxMultiplyFrom.Size = new System.Drawing.Size(75, 25);
             this.m_MaxMultiplyFrom.ToolTipText = "Maximum number to multiply";
-            this.m_MaxMultiplyFrom.SelectedIndexChanged += new System.EventHandler(this.m_MaxSubtractFrom_SelectedIndexChanged);
+            this.m_MaxMultiplyFrom.SelectedIndexChanged += new System.EventHandler(this.m_MaxMultiplyFrom_SelectedIndexChanged);
             // 
             // toolStripSeparator5
             // 
             this.toolStripSeparator5.Name = "toolStripSeparator5";
             this.toolStripSeparator5.Size = new System.Drawing.Size(6, 25);
             // 
-            // m_SubtractThisNumberLabel
+            // m_MultiplyThisNumberLabel
             // 
-            this.m_SubtractThisNumberLabel.Name = "m_SubtractThisNumberLabel";
-            this.m_SubtractThisNumberLabel.Size = new System.Drawing.Size(47, 22);
-            this.m_SubtractThisNumberLabel.Text = "Multiply:";
+            this.m_MultiplyThisNumberLabel.Name = "m_MultiplyThisNumberLabel";
+            this.m_MultiplyThisNumberLabel.Size = new System.Drawing.Size(47, 22);
+            this.m_MultiplyThisNumberLabel.Text = "Multiply:";
             // 
             // m_MultiplyThisNumber
             // 
@@ -518,7 +518,7 @@ namespace EnhancedLearning
             this.m_MultiplyThisNumber.Name = "m_MultiplyThisNumber";
             this.m_MultiplyThisNumber.Size = new System.Drawing.Size(75, 25);
             this.m_MultiplyThisNumber.ToolTipText = "Number to multiply by";
-            this.m_MultiplyThisNumber.SelectedIndexChanged += new System.EventHandler(this.m_SubtractThisNumber_SelectedIndexChanged);
+            this.m_MultiplyThisNumber.SelectedIndexChanged += new System.EventHandler(this.m_MultiplyThisNumber_SelectedIndexChanged);
             // 
             // m_RandomUpToSelected
             // 
