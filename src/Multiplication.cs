@@ -118,9 +118,6 @@ namespace EnhancedLearning
             }
             else
             {
-                int firstNumber = Convert.ToInt32(m_First.Text);
-                int secondNumber = Convert.ToInt32(m_Second.Text);
-
                 GetRandomProblems();
             }
         }

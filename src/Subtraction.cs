@@ -458,9 +458,6 @@ namespace EnhancedLearning
             }
             else
             {
-                int last1 = System.Convert.ToInt32(this.m_First.Text);
-                int last2 = System.Convert.ToInt32(this.m_Second.Text);
-
                 GetRandomProblems();
             }
         }
