@@ -29,8 +29,8 @@ namespace EnhancedLearning
             // The upper bound is a string of nines as long as the chosen digit count, so 2 digits
             // gives "99" and 99. Random.Next excludes its upper bound, so + 1 makes operands run
             // from 0 to 99.
-            int _left = _randomizer.Next(0, Convert.ToInt32("".PadRight(Convert.ToInt32(this.m_Digits.SelectedItem.ToString()), Convert.ToChar("9"))) + 1);
-            int _right = _randomizer.Next(0, Convert.ToInt32("".PadRight(Convert.ToInt32(this.m_Digits.SelectedItem.ToString()), Convert.ToChar("9"))) + 1);
+            int _left = _randomizer.Next(0, Convert.ToInt32("".PadRight(Convert.ToInt32(this.m_Digits.SelectedItem.ToString()), '9')) + 1);
+            int _right = _randomizer.Next(0, Convert.ToInt32("".PadRight(Convert.ToInt32(this.m_Digits.SelectedItem.ToString()), '9')) + 1);
 
             this.m_First.Text = _left.ToString();
             this.m_Second.Text = _right.ToString();
